@@ -92,5 +92,13 @@ namespace Screens_Shower.Tests
 
 			Assert.True(form.IsDisposed);
 		}
+
+		[Fact]
+		public void ALeftPressOnTheHeaderReturnsWithoutAnException()
+		{
+			Raise("Header", "MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+
+			Assert.False(form.IsDisposed);
+		}
 	}
 }

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Screens_Shower.Tests
 {
-	// Each test shows Form1 as Program does, raises the real event on the real control and reads what shows.
+	// Each test makes and shows Form1 as the program does, raises the real event on the real control and reads what shows.
 	public class FormTests : IDisposable
 	{
 		readonly Form1 form = new Form1();

@@ -1984,18 +1984,22 @@ namespace Screens_Shower
             Exit.Image = ExitLink.Image;
         }
 
-        private void UpdateStatus()
+        private async void UpdateStatus()
         {
             string CurrentVersion = "1.00";
             WebClient wc = new WebClient();
             string NewestVersion;
             try
             {
-                NewestVersion = wc.DownloadString("http://downloads.example/programs/WWS_Versions.txt");
+                NewestVersion = await wc.DownloadStringTaskAsync("http://downloads.example/programs/WWS_Versions.txt");
             }
             catch (WebException)
             {
                 return;
+            }
+            finally
+            {
+                wc.Dispose();
             }
 
             if (CurrentVersion == NewestVersion)

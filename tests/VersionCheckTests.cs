@@ -1,13 +1,17 @@
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Screens_Shower.Tests
 {
 	// Form1's version check, reached through a proxy on a loopback port that each test picks, as http_proxy points the program at the download server's stand-in.
+	// The answer comes back through the window's messages, so each test pumps them as the program's message loop does.
 	public class VersionCheckTests
 	{
 		static Form1 StartThrough(int proxyPort)
@@ -23,6 +27,16 @@ namespace Screens_Shower.Tests
 			finally
 			{
 				WebRequest.DefaultWebProxy = before;
+			}
+		}
+
+		static void PumpUntilABannerShows(Form1 form, int milliseconds)
+		{
+			var watch = Stopwatch.StartNew();
+			while (!form.Controls["UP0"].Visible && !form.Controls["UP1"].Visible && watch.ElapsedMilliseconds < milliseconds)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
 			}
 		}
 
@@ -49,6 +63,7 @@ namespace Screens_Shower.Tests
 
 			using (var form = StartThrough(((IPEndPoint)listener.LocalEndpoint).Port))
 			{
+				PumpUntilABannerShows(form, 10000);
 				listener.Stop();
 				Assert.Equal("GET http://downloads.example/programs/WWS_Versions.txt HTTP/1.1", requestLine);
 				Assert.Equal(upToDate, form.Controls["UP0"].Visible);
@@ -66,6 +81,7 @@ namespace Screens_Shower.Tests
 
 			using (var form = StartThrough(closedPort))
 			{
+				PumpUntilABannerShows(form, 1000);
 				Assert.False(form.Controls["UP0"].Visible);
 				Assert.False(form.Controls["UP1"].Visible);
 			}
